@@ -5,11 +5,10 @@ public class ZLock : MonoBehaviour
 {
     public virtual void Update ()
     {
-        int zPos = 0;
-        var temp = (transform).position;
+        var temp = transform.position;
         // Forces z to zero every frame, undoing any depth change made earlier.
-        temp.z = zPos;
-        (transform).position = temp;
+        temp.z = 0;
+        transform.position = temp;
     }
 
     public virtual void Main ()
