@@ -14,7 +14,7 @@ public class Kongreate2 : MonoBehaviour
         DontDestroyOnLoad (this);
         // Names this object and its callback for the page; does nothing without the support
         // script.
-        Application.ExternalEval (("if(typeof(kongregateUnitySupport) != 'undefined'){" + " kongregateUnitySupport.initAPI" + "('" + "KongregateAPI" + "'" + ", " + "'OnKongregateAPILoaded'") + ");" + "}");
+        Application.ExternalEval ("if(typeof(kongregateUnitySupport) != 'undefined'){ kongregateUnitySupport.initAPI('KongregateAPI', 'OnKongregateAPILoaded');}");
     }
 
     public virtual void Start ()
