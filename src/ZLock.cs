@@ -5,10 +5,10 @@ public class ZLock : MonoBehaviour
 {
     public virtual void Update ()
     {
-        var temp = transform.position;
+        var position = transform.position;
         // Forces z to zero every frame, undoing any depth change made earlier.
-        temp.z = 0;
-        transform.position = temp;
+        position.z = 0;
+        transform.position = position;
     }
 
     public virtual void Main ()
